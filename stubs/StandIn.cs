@@ -174,11 +174,7 @@ namespace StandIn {
         }
         
         private static string Text(System.Xml.XmlElement call, string name) {
-            System.Xml.XmlElement parameter = call[name];
-            if (parameter == null) {
-                throw new System.ArgumentException("Missing parameter " + name);
-            }
-            return parameter.InnerText;
+            return call[name].InnerText;
         }
         
         private static byte[] Bytes(System.Xml.XmlElement call, string name) {
