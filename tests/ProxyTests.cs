@@ -2,13 +2,13 @@ namespace MXCommon.Tests {
     
     
     // Each test starts the stand-in from stubs/ on a free loopback port and calls it through the proxy.
-    public class JobTests : System.IDisposable {
+    public class ProxyTests : System.IDisposable {
         
         private StandIn.Module module;
         
         private MXCommon proxy = new MXCommon();
         
-        public JobTests() {
+        public ProxyTests() {
             System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             free.Start();
             int port = ((System.Net.IPEndPoint)(free.LocalEndpoint)).Port;
